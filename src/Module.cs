@@ -18,88 +18,88 @@ internal partial class Module
 	};
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("libc")]
 	public static extern unsafe void* memmove(void* p0, void* p1, uint p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcp90.dll")]
 	public static extern unsafe void DestroyLockit(std._Lockit* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcp90.dll")]
 	[SpecialName]
 	public static extern unsafe std._Lockit* ConstructLockit(std._Lockit* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("libc", EntryPoint = "free")]
 	public static extern unsafe void delete(void* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("libc", EntryPoint = "malloc")]
 	public static extern unsafe void* @new(uint p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcp90.dll")]
 	public static extern unsafe void CopyStringBase(std._String_base* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcr90.dll")]
 	public static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcr90.dll")]
 	public static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcr90.dll")]
 	public static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcr90.dll")]
 	public static extern int __CxxQueryExceptionSize();
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcr90.dll")]
 	public static extern unsafe int __CxxDetectRethrow(void* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcr90.dll")]
 	public static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcp90.dll")]
 	public static extern unsafe void TidyStringBase(std._String_base* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("libc", EntryPoint = "strcasecmp")]
 	public static extern unsafe int lstrcmpiA(sbyte* p0, sbyte* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("libc")]
 	public static extern void exit(int p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("libc")]
 	public static extern unsafe void free(void* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("libc")]
 	public static extern unsafe void* malloc(uint p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("libc")]
 	public static extern unsafe int memcmp(void* p0, void* p1, uint p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("libc")]
 	public static extern unsafe uint strlen(sbyte* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("libc")]
 	public static extern unsafe int strcmp(sbyte* p0, sbyte* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcr90.dll")]
 	public static extern uint _mainCRTStartup();
 
 	public static unsafe void AssignChar(sbyte* _Left, sbyte* _Right)
@@ -276,21 +276,21 @@ internal partial class Module
 
 	public static unsafe void* GetBlockPointer(CCParameterBlockAPI* @this)
 	{
-		return (void*)(*(int*)@this);
+		return (void*)(*(nint*)@this);
 	}
 
 	[SpecialName]
 	public static unsafe CCParameterBlockAPI* ConstructParameterBlockApi(CCParameterBlockAPI* __instance)
 	{
-		*(int*)__instance = 0;
-		*(sbyte*)((byte*)__instance + 4UL) = 0;
+		*(nint*)__instance = 0;
+		*(sbyte*)((byte*)__instance + 8UL) = 0;
 		return __instance;
 	}
 
 	public static unsafe void InitializeParameterBlockApi(CCParameterBlockAPI* @this)
 	{
-		*(int*)@this = 0;
-		*(sbyte*)((byte*)@this + 4UL) = 0;
+		*(nint*)@this = 0;
+		*(sbyte*)((byte*)@this + 8UL) = 0;
 	}
 
 	public static unsafe void PrintUsage(sbyte* vprogramname)
@@ -2341,17 +2341,17 @@ internal partial class Module
 
 	public static unsafe void SetSwapEndianData(CCParameterBlockAPI* @this)
 	{
-		*(sbyte*)((byte*)@this + 4UL) = 0;
+		*(sbyte*)((byte*)@this + 8UL) = 0;
 	}
 
 	public static unsafe void ClearSwapEndianData(CCParameterBlockAPI* @this)
 	{
-		*(sbyte*)((byte*)@this + 4UL) = 1;
+		*(sbyte*)((byte*)@this + 8UL) = 1;
 	}
 
 	public static unsafe int SetBlockPointer(CCParameterBlockAPI* @this, void* pParameterBlockPtr)
 	{
-		*(int*)@this = (int)pParameterBlockPtr;
+		*(nint*)@this = (nint)pParameterBlockPtr;
 		return Validate(@this);
 	}
 
@@ -2378,7 +2378,7 @@ internal partial class Module
 	public static unsafe int SetProvisionalLaneInfo(CCParameterBlockAPI* @this, CCParameterBlock.CCAggregationSettings.CAggregationConfigEntry* arAggregationConfigEntry)
 	{
 		var result = CheckBlockPointer(@this);
-		if (result == 0 && !SetProvisionalLaneInfoEntry(*(int*)@this + 2384, arAggregationConfigEntry))
+		if (result == 0 && !SetProvisionalLaneInfoEntry(*(nint*)@this + 2384, arAggregationConfigEntry))
 		{
 			result = 10;
 		}
@@ -2390,14 +2390,14 @@ internal partial class Module
 		var result = CheckBlockPointer(@this);
 		if (result == 0)
 		{
-			ResetAggregationSettings((CCParameterBlock.CCAggregationSettings*)(*(int*)@this + 2384));
+			ResetAggregationSettings((CCParameterBlock.CCAggregationSettings*)(*(nint*)@this + 2384));
 		}
 		return result;
 	}
 
 	public static unsafe int SetBlockIgmpOverride(CCParameterBlockAPI* @this)
 	{
-		var num = *(int*)@this;
+		var num = *(nint*)@this;
 		var result = 0;
 		if (num != 0)
 		{
@@ -2448,7 +2448,7 @@ internal partial class Module
 	public static unsafe int SetCsmaCaParams(CCParameterBlockAPI* @this, uint aCap, uint aBackoffProcCount, uint aContentionWindow)
 	{
 		var result = CheckBlockPointer(@this);
-		if (result == 0 && !SetContentionWindow((CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters*)(*(int*)@this + 8084), aCap, aBackoffProcCount, aContentionWindow))
+		if (result == 0 && !SetContentionWindow((CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters*)(*(nint*)@this + 8084), aCap, aBackoffProcCount, aContentionWindow))
 		{
 			result = 8;
 		}
@@ -2478,7 +2478,7 @@ internal partial class Module
 	public static unsafe int GetConsConnProvisionalLaneInfoEntry(CCParameterBlockAPI* @this, uint aIndex, CCParameterBlock.CCAggregationSettings.CAggregationConfigEntry* arAggregationConfigEntry)
 	{
 		var result = CheckBlockPointer(@this);
-		if (result == 0 && !GetProvisionalLaneInfoEntry(*(int*)@this + 2384, aIndex, arAggregationConfigEntry))
+		if (result == 0 && !GetProvisionalLaneInfoEntry(*(nint*)@this + 2384, aIndex, arAggregationConfigEntry))
 		{
 			result = 12;
 		}
@@ -2490,7 +2490,7 @@ internal partial class Module
 		var result = CheckBlockPointer(@this);
 		if (result == 0)
 		{
-			*(int*)apPrescalerValues = *(int*)@this + 2576;
+			*(nint*)apPrescalerValues = *(nint*)@this + 2576;
 			*(int*)apSizePrescalerValues = 4620;
 		}
 		return result;
@@ -2600,7 +2600,7 @@ internal partial class Module
 	public static unsafe int GetCsmaCaParams(CCParameterBlockAPI* @this, uint aCap, uint aBackoffProcCount, uint* aContentionWindow)
 	{
 		var result = CheckBlockPointer(@this);
-		if (result == 0 && !GetContentionWindow((CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters*)(*(int*)@this + 8084), aCap, aBackoffProcCount, aContentionWindow))
+		if (result == 0 && !GetContentionWindow((CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters*)(*(nint*)@this + 8084), aCap, aBackoffProcCount, aContentionWindow))
 		{
 			result = 8;
 		}
@@ -2609,72 +2609,72 @@ internal partial class Module
 
 	public static unsafe int UpdateBlock(CCParameterBlockAPI* @this, void* pBlockPtr, uint aChecksum)
 	{
-		return WriteBlock(@this, pBlockPtr, *(int*)@this, aChecksum);
+		return WriteBlock(@this, pBlockPtr, *(nint*)@this, aChecksum);
 	}
 
 	public static unsafe int UpdateInterfaceConfig(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteInterfaceConfig(@this, pSectPtr, *(int*)@this + 12, aChecksum);
+		return WriteInterfaceConfig(@this, pSectPtr, *(nint*)@this + 12, aChecksum);
 	}
 
 	public static unsafe int UpdateStaticNetworkConfig(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteStaticNetworkConfig(@this, pSectPtr, *(int*)@this + 268, aChecksum);
+		return WriteStaticNetworkConfig(@this, pSectPtr, *(nint*)@this + 268, aChecksum);
 	}
 
 	public static unsafe int UpdateQoSParamSect(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteQoSParamSect(@this, pSectPtr, *(int*)@this + 524, aChecksum);
+		return WriteQoSParamSect(@this, pSectPtr, *(nint*)@this + 524, aChecksum);
 	}
 
 	public static unsafe int UpdateL2LocalMultiLaneParamSect(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteL2LocalMultiLaneParamSect(@this, pSectPtr, *(int*)@this + 2572, aChecksum);
+		return WriteL2LocalMultiLaneParamSect(@this, pSectPtr, *(nint*)@this + 2572, aChecksum);
 	}
 
 	public static unsafe int UpdateFeatureConfig(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteFeatureConfig(@this, pSectPtr, *(int*)@this + 7692, aChecksum);
+		return WriteFeatureConfig(@this, pSectPtr, *(nint*)@this + 7692, aChecksum);
 	}
 
 	public static unsafe int UpdateV3_0Config(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteV3_0Config(@this, pSectPtr, *(int*)@this + 7820, aChecksum);
+		return WriteV3_0Config(@this, pSectPtr, *(nint*)@this + 7820, aChecksum);
 	}
 
 	public static unsafe int UpdateV3_1Config(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteV3_1Config(@this, pSectPtr, *(int*)@this + 7864, aChecksum);
+		return WriteV3_1Config(@this, pSectPtr, *(nint*)@this + 7864, aChecksum);
 	}
 
 	public static unsafe int UpdateV3_3Config(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteV3_3Config(@this, pSectPtr, *(int*)@this + 7992, aChecksum);
+		return WriteV3_3Config(@this, pSectPtr, *(nint*)@this + 7992, aChecksum);
 	}
 
 	public static unsafe int UpdateV3_3_1Config(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteV3_3_1Config(@this, pSectPtr, *(int*)@this + 8056, aChecksum);
+		return WriteV3_3_1Config(@this, pSectPtr, *(nint*)@this + 8056, aChecksum);
 	}
 
 	public static unsafe int UpdateV3_3_2Config(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteV3_3_2Config(@this, pSectPtr, *(int*)@this + 8072, aChecksum);
+		return WriteV3_3_2Config(@this, pSectPtr, *(nint*)@this + 8072, aChecksum);
 	}
 
 	public static unsafe int UpdateV3_3_4Config(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteV3_3_4Config(@this, pSectPtr, *(int*)@this + 8136, aChecksum);
+		return WriteV3_3_4Config(@this, pSectPtr, *(nint*)@this + 8136, aChecksum);
 	}
 
 	public static unsafe int UpdateV3_4Config(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteV3_4Config(@this, pSectPtr, *(int*)@this + 8200, aChecksum);
+		return WriteV3_4Config(@this, pSectPtr, *(nint*)@this + 8200, aChecksum);
 	}
 
 	public static unsafe int UpdateV4_1Config(CCParameterBlockAPI* @this, void* pSectPtr, uint aChecksum)
 	{
-		return WriteV4_1Config(@this, pSectPtr, *(int*)@this + 10248, aChecksum);
+		return WriteV4_1Config(@this, pSectPtr, *(nint*)@this + 10248, aChecksum);
 	}
 
 	public static unsafe ushort GetSaltedSecretVersion(CSHA256Engine.CSaltedSecret* @this)
