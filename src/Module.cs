@@ -2361,6 +2361,9 @@ internal partial class Module
 
 	public static unsafe void UpdateCrcInBlock(CCParameterBlockAPI* @this)
 	{
+		var ptr = (byte*)(*(nint*)@this);
+		*(int*)(ptr + 8UL) = 0;
+		*(int*)(ptr + 8UL) = (int)CalculateChecksum((uint*)ptr, (uint)(*(ushort*)(ptr + 4UL) / 4));
 	}
 
 	public static unsafe void LastSetInterfaceConfigSectValue(CCParameterBlockAPI* @this)
