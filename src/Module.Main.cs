@@ -50,7 +50,7 @@ internal partial class Module
 			Console.WriteLine($"Latest supported firmware release version: {LatestPibVersion[0]}.{LatestPibVersion[1]}");
 			return 0;
 		}
-		if (source == null)
+		if (string.IsNullOrEmpty(source) || destination == "")
 		{
 			return Usage();
 		}

@@ -31,6 +31,8 @@ public unsafe class MainTests : IDisposable
 	[InlineData("-s")]
 	[InlineData("-s", "a", "-f", "4")]
 	[InlineData("-s", "a", "-f", "4.256")]
+	[InlineData("-s", "")]
+	[InlineData("-s", "a", "-d", "")]
 	public void BadCommandLinePrintsUsage(params string[] args)
 	{
 		Assert.Equal(1, Module.Main(args));
