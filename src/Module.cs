@@ -907,7 +907,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsQoSParamSectValid(CCParameterBlock.CCQoSParamSect* @this)
 	{
-		if (*(byte*)@this < 4 && *(byte*)((byte*)@this + 1UL) < 4 && *(byte*)((byte*)@this + 2UL) < 4 && *(byte*)((byte*)@this + 3UL) < 4)
+		if (*(byte*)@this < 4 && *(byte*)((byte*)@this + 1UL) < 4 && *(byte*)((byte*)@this + 2UL) < 4 && *(byte*)((byte*)@this + 3UL) < 4 && (uint)(*(int*)((byte*)@this + 28UL)) <= 8 && (uint)(*(int*)((byte*)@this + 32UL)) <= 16)
 		{
 			for (byte b = 0; b < 4; b++)
 			{

@@ -28,6 +28,7 @@ public unsafe class ParameterBlockApiTests
 	[InlineData(100, 1, false, 6)]
 	[InlineData(531, 16, true, 7)]
 	[InlineData(4, 13, false, 7)]
+	[InlineData(552, 9, true, 7)]
 	public void SetBlockPointerChecksLengthChecksumAndRules(int offset, byte value, bool reseal, int expected)
 	{
 		var block = Blocks.Valid();
