@@ -321,16 +321,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsEncryptionKeyNotEqual(CCEncryptionKey* @this, CCEncryptionKey* rCEK)
 	{
-		int result;
-		if (memcmp((void*)@this, (void*)rCEK, 16u) == 0)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return result != 0;
+		return memcmp((void*)@this, (void*)rCEK, 16u) != 0;
 	}
 
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -357,16 +348,7 @@ internal partial class Module
 		var num2 = *(sbyte*)((byte*)@this + 10UL);
 		if (num2 <= 2 && num2 >= -24)
 		{
-			int result;
-			if (*(byte*)((byte*)@this + 16UL) <= 32)
-			{
-				result = 1;
-			}
-			else
-			{
-				result = 0;
-			}
-			return result != 0;
+			return *(byte*)((byte*)@this + 16UL) <= 32;
 		}
 		return false;
 	}
@@ -377,16 +359,11 @@ internal partial class Module
 		{
 			return 1;
 		}
-		int result;
-		if (aAction != 34)
+		if (aAction == 34)
 		{
-			result = 0;
+			return 2;
 		}
-		else
-		{
-			result = 2;
-		}
-		return result;
+		return 0;
 	}
 
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -427,16 +404,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsVlanCspecValid(CCVLANCSPEC_PIB* @this)
 	{
-		int result;
-		if (*(ushort*)@this == 2)
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return result != 0;
+		return *(ushort*)@this == 2;
 	}
 
 	public static unsafe void GetClassifierValue(CCClassifierObj_PIB* @this, uint* aValue)
@@ -674,16 +642,11 @@ internal partial class Module
 
 	public static unsafe byte IsLowPowerModeEnabled(CCParameterBlock.CLowPowerModeConfiguration* @this)
 	{
-		byte result;
 		if ((byte)(*(byte*)@this & 15) == 0)
 		{
-			result = 0;
+			return 0;
 		}
-		else
-		{
-			result = 1;
-		}
-		return result;
+		return 1;
 	}
 
 	public static unsafe void GetCounterCompensation(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* @this, bool* abOverideDefault, uint* aTxExpiryTime_ms, uint* aRxExpiryTime_ms)
@@ -836,26 +799,15 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsPeerNodeValid(CCParameterBlock.CCPeerNodeX* @this)
 	{
-		int result;
-		var b = *(byte*)((byte*)@this);
+		var b = *(byte*)@this;
 		switch (b)
 		{
 		case 0:
 		case byte.MaxValue:
-			result = 0;
-			break;
+			return false;
 		default:
-			if ((byte)(*(byte*)((byte*)@this + 1UL) & 1) != 1)
-			{
-				result = 1;
-			}
-			else
-			{
-				result = 0;
-			}
-			break;
+			return (byte)(*(byte*)((byte*)@this + 1UL) & 1) != 1;
 		}
-		return (byte)result != 0;
 	}
 
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -887,16 +839,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsAggregationSettingsValid(CCParameterBlock.CCAggregationSettings* @this)
 	{
-		int result;
-		if (*(byte*)@this <= 8)
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return result != 0;
+		return *(byte*)@this <= 8;
 	}
 
 	public static unsafe void ResetAggregationSettings(CCParameterBlock.CCAggregationSettings* @this)
@@ -936,16 +879,7 @@ internal partial class Module
 				}
 				pAG3 += 100;
 			}
-			int result;
-			if (*(byte*)((byte*)@this + 1860UL) <= 8)
-			{
-				result = 1;
-			}
-			else
-			{
-				result = 0;
-			}
-			return result != 0;
+			return *(byte*)((byte*)@this + 1860UL) <= 8;
 		}
 		return false;
 	}
@@ -1034,16 +968,7 @@ internal partial class Module
 										return false;
 									}
 								}
-								int result;
-								if (IsLowPowerModeConfigurationValid((CCParameterBlock.CLowPowerModeConfiguration*)((byte*)@this + 34UL)))
-								{
-									result = 1;
-								}
-								else
-								{
-									result = 0;
-								}
-								return result != 0;
+								return IsLowPowerModeConfigurationValid((CCParameterBlock.CLowPowerModeConfiguration*)((byte*)@this + 34UL));
 							}
 						}
 					}
@@ -1235,16 +1160,7 @@ internal partial class Module
 							return false;
 						}
 					}
-					int result;
-					if ((ushort)(*(ushort*)((byte*)@this + 1829UL) & 254) != 0)
-					{
-						result = 1;
-					}
-					else
-					{
-						result = 0;
-					}
-					return result != 0;
+					return (ushort)(*(ushort*)((byte*)@this + 1829UL) & 254) != 0;
 				}
 				return false;
 			}
@@ -1262,16 +1178,7 @@ internal partial class Module
 			var num2 = *(ushort*)((byte*)@this + 1853UL);
 			if (num2 >= 100 && num2 <= 15000)
 			{
-				int result;
-				if ((ushort)(*(ushort*)((byte*)@this + 1855UL) & 254) != 0)
-				{
-					result = 1;
-				}
-				else
-				{
-					result = 0;
-				}
-				return result != 0;
+				return (ushort)(*(ushort*)((byte*)@this + 1855UL) & 254) != 0;
 			}
 			return false;
 		}
@@ -1287,16 +1194,7 @@ internal partial class Module
 			var num2 = *(ushort*)((byte*)@this + 1875UL);
 			if (num2 >= 100 && num2 <= 15000)
 			{
-				int result;
-				if ((ushort)(*(ushort*)((byte*)@this + 1877UL) & 254) != 0)
-				{
-					result = 1;
-				}
-				else
-				{
-					result = 0;
-				}
-				return result != 0;
+				return (ushort)(*(ushort*)((byte*)@this + 1877UL) & 254) != 0;
 			}
 			return false;
 		}
@@ -1388,16 +1286,7 @@ internal partial class Module
 		{
 			return false;
 		}
-		int result;
-		if (((nint)@this & 3) == 0)
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return result != 0;
+		return ((nint)@this & 3) == 0;
 	}
 
 	public static uint GetSizeOfConfigurationBlock()
@@ -1431,16 +1320,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsMacAddressNotEqual(CCMACAddress* @this, CCMACAddress* rCMA)
 	{
-		int result;
-		if (memcmp((void*)@this, (void*)rCMA, 6u) == 0)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return result != 0;
+		return memcmp((void*)@this, (void*)rCMA, 6u) != 0;
 	}
 
 	public static unsafe byte* GetKeyPointer(CCEncryptionKey* @this)
@@ -1467,16 +1347,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsNetworkIdNotEqual(CCNetworkID* @this, CCNetworkID* rCNI)
 	{
-		int result;
-		if (memcmp((void*)@this, (void*)rCNI, 7u) == 0)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return result != 0;
+		return memcmp((void*)@this, (void*)rCNI, 7u) != 0;
 	}
 
 	public static unsafe void InitializeSimplifiedCspec(CCSimplifiedCSPEC_PIB* @this)
@@ -1491,53 +1362,25 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsPibVersionEqual(CCParameterBlock.CCPIBVersion* @this, CCParameterBlock.CCPIBVersion* rCPV)
 	{
-		byte result;
-		if (*(byte*)@this == *(byte*)rCPV && *(byte*)((byte*)@this + 1UL) == *(byte*)((byte*)rCPV + 1UL))
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return result != 0;
+		return *(byte*)@this == *(byte*)rCPV && *(byte*)((byte*)@this + 1UL) == *(byte*)((byte*)rCPV + 1UL);
 	}
 
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsPibVersionNotEqual(CCParameterBlock.CCPIBVersion* @this, CCParameterBlock.CCPIBVersion* rCPV)
 	{
-		byte result;
-		if (*(byte*)@this == *(byte*)rCPV && *(byte*)((byte*)@this + 1UL) == *(byte*)((byte*)rCPV + 1UL))
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return result == 0;
+		return *(byte*)@this != *(byte*)rCPV || *(byte*)((byte*)@this + 1UL) != *(byte*)((byte*)rCPV + 1UL);
 	}
 
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsPibVersionAtLeast(CCParameterBlock.CCPIBVersion* @this, CCParameterBlock.CCPIBVersion* rCPV)
 	{
-		byte result;
 		var b = *(byte*)@this;
-		result = *(byte*)rCPV;
-		if (b == result)
+		var b2 = *(byte*)rCPV;
+		if (b == b2)
 		{
-			int result2;
-			if ((uint)(*(byte*)((byte*)@this + 1UL)) < (uint)(*(byte*)((byte*)rCPV + 1UL)))
-			{
-				result2 = 0;
-			}
-			else
-			{
-				result2 = 1;
-			}
-			return result2 != 0;
+			return *(byte*)((byte*)@this + 1UL) >= *(byte*)((byte*)rCPV + 1UL);
 		}
-		return (uint)b > (uint)result;
+		return b > b2;
 	}
 
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -1922,16 +1765,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsValidGpioIndex(CCParameterBlock.CCGpioMap* @this, byte iGpio)
 	{
-		int result;
-		if (iGpio < 12)
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return result != 0;
+		return iGpio < 12;
 	}
 
 	public static unsafe byte SetMappedLed(CCParameterBlock.CCGpioMap* @this, byte iSrcGpio, byte iTgtGpio)
@@ -2547,12 +2381,7 @@ internal partial class Module
 		{
 			result = 8;
 		}
-		var num = result;
-		if (result == 0)
-		{
-			num = 8;
-		}
-		return num;
+		return result;
 	}
 
 	public static unsafe int GetDefaultGpioMapping(CCParameterBlockAPI* @this, int aFunctionality, int* rBehavior, byte* rGPIO)
