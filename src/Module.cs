@@ -109,7 +109,7 @@ internal partial class Module
 
 	public static unsafe sbyte* CopyChars(sbyte* _First1, sbyte* _First2, uint _Count)
 	{
-		return (sbyte*)memmove((void*)_First1, (void*)_First2, _Count);
+		return (sbyte*)memmove(_First1, _First2, _Count);
 	}
 
 	[SpecialName]
@@ -199,7 +199,7 @@ internal partial class Module
 
 	public static unsafe void Deallocate(std.StringAllocator* @this, sbyte* _Ptr, uint param1)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	public static unsafe uint GetStringMaxSize(std.BasicString* @this)
@@ -295,9 +295,7 @@ internal partial class Module
 
 	public static unsafe void PrintUsage(sbyte* vprogramname)
 	{
-		nint ptr = default;
-		ptr = new IntPtr((void*)vprogramname);
-		string arg = $"\r\n\r\n{Marshal.PtrToStringAnsi(ptr)}:\r\nUsage:";
+		var arg = $"\r\n\r\n{Marshal.PtrToStringAnsi((nint)vprogramname)}:\r\nUsage:";
 		arg = $"{arg}\t( -s [-f] [-d] ) | -v\r\n";
 		arg = $"{arg}\r\n\t-s or -sfile\t\t\"Filename to be Migrated (Relative/Absolute Path)\"";
 		arg = $"{arg}\r\n\t-f or -fwversion\t\"Released firmware version\"";
@@ -315,13 +313,13 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsEncryptionKeyEqual(CCEncryptionKey* @this, CCEncryptionKey* rCEK)
 	{
-		return memcmp((void*)@this, (void*)rCEK, 16u) == 0;
+		return memcmp(@this, rCEK, 16u) == 0;
 	}
 
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsEncryptionKeyNotEqual(CCEncryptionKey* @this, CCEncryptionKey* rCEK)
 	{
-		return memcmp((void*)@this, (void*)rCEK, 16u) != 0;
+		return memcmp(@this, rCEK, 16u) != 0;
 	}
 
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -603,7 +601,7 @@ internal partial class Module
 
 	public static unsafe uint GetReservedPercentageForCap(CCParameterBlock.CReservedPercentageForCap* @this, uint aCap)
 	{
-		return *(byte*)((uint)aCap + (byte*)@this);
+		return *(byte*)(aCap + (byte*)@this);
 	}
 
 	public static unsafe uint GetReservedPercentageForCapSize(CCParameterBlock.CReservedPercentageForCap* @this)
@@ -1204,7 +1202,6 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsV3_4Section4Valid(CCParameterBlock.CCV3_4ConfigurationSect* @this)
 	{
-		byte b;
 		var num = *(ushort*)((byte*)@this + 1895UL);
 		if (num >= 100 && num <= 15000)
 		{
@@ -1215,9 +1212,7 @@ internal partial class Module
 				{
 					return false;
 				}
-				b = *(byte*)((byte*)@this + 1901UL);
-				var b2 = b;
-				switch (b2)
+				switch (*(byte*)((byte*)@this + 1901UL))
 				{
 				case 0:
 				case 1:
@@ -1233,8 +1228,6 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsV3_4Section5Valid(CCParameterBlock.CCV3_4ConfigurationSect* @this)
 	{
-		byte b;
-		byte b2;
 		var num = *(ushort*)((byte*)@this + 1924UL);
 		if (num >= 100 && num <= 15000)
 		{
@@ -1245,9 +1238,7 @@ internal partial class Module
 				{
 					return false;
 				}
-				b2 = *(byte*)((byte*)@this + 1930UL);
-				var b3 = b2;
-				switch (b3)
+				switch (*(byte*)((byte*)@this + 1930UL))
 				{
 				case 0:
 				case 1:
@@ -1255,9 +1246,7 @@ internal partial class Module
 					{
 						return false;
 					}
-					b = *(byte*)((byte*)@this + 1938UL);
-					var b4 = b;
-					switch (b4)
+					switch (*(byte*)((byte*)@this + 1938UL))
 					{
 					case 0:
 					case 1:
@@ -1314,13 +1303,13 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsMacAddressEqual(CCMACAddress* @this, CCMACAddress* rCMA)
 	{
-		return memcmp((void*)@this, (void*)rCMA, 6u) == 0;
+		return memcmp(@this, rCMA, 6u) == 0;
 	}
 
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsMacAddressNotEqual(CCMACAddress* @this, CCMACAddress* rCMA)
 	{
-		return memcmp((void*)@this, (void*)rCMA, 6u) != 0;
+		return memcmp(@this, rCMA, 6u) != 0;
 	}
 
 	public static unsafe byte* GetKeyPointer(CCEncryptionKey* @this)
@@ -1341,13 +1330,13 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsNetworkIdEqual(CCNetworkID* @this, CCNetworkID* rCNI)
 	{
-		return memcmp((void*)@this, (void*)rCNI, 7u) == 0;
+		return memcmp(@this, rCNI, 7u) == 0;
 	}
 
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsNetworkIdNotEqual(CCNetworkID* @this, CCNetworkID* rCNI)
 	{
-		return memcmp((void*)@this, (void*)rCNI, 7u) != 0;
+		return memcmp(@this, rCNI, 7u) != 0;
 	}
 
 	public static unsafe void InitializeSimplifiedCspec(CCSimplifiedCSPEC_PIB* @this)
@@ -1785,7 +1774,7 @@ internal partial class Module
 
 	public static unsafe void SetReservedPercentageForCap(CCParameterBlock.CReservedPercentageForCap* @this, uint aCap, uint aPercentage)
 	{
-		*(sbyte*)((uint)aCap + (byte*)@this) = (sbyte)aPercentage;
+		*(sbyte*)(aCap + (byte*)@this) = (sbyte)aPercentage;
 	}
 
 	public static unsafe void SetDefaultLowPowerModeConfiguration(CCParameterBlock.CLowPowerModeConfiguration* @this)
@@ -2516,7 +2505,7 @@ internal partial class Module
 
 	public static unsafe byte* GetSaltedSecretPointer(CSHA256Engine.CSaltedSecret* @this)
 	{
-		return (byte*)((byte*)@this + 2UL);
+		return (byte*)@this + 2UL;
 	}
 
 	[SpecialName]
