@@ -858,24 +858,24 @@ internal partial class Module
 					return false;
 				}
 			}
-			var pAG = (byte*)@this + 36UL;
-			for (var pAG2 = 0u; pAG2 < (uint)(*(int*)((byte*)@this + 28UL)); pAG2++)
+			var map = (byte*)@this + 36UL;
+			for (var i = 0u; i < (uint)(*(int*)((byte*)@this + 28UL)); i++)
 			{
-				if (!IsClassifierPriorityMapValid((CCClassifierPriorityMap_PIB*)pAG))
+				if (!IsClassifierPriorityMapValid((CCClassifierPriorityMap_PIB*)map))
 				{
 					return false;
 				}
-				pAG += 28;
+				map += 28;
 			}
 			var count = (uint)(*(int*)((byte*)@this + 32UL));
-			var pAG3 = (byte*)@this + 260UL;
-			for (var pAG4 = 0u; pAG4 < count; pAG4++)
+			var connection = (byte*)@this + 260UL;
+			for (var j = 0u; j < count; j++)
 			{
-				if (!IsAutoConnectionValid((CCAutoConnection_PIB*)pAG3))
+				if (!IsAutoConnectionValid((CCAutoConnection_PIB*)connection))
 				{
 					return false;
 				}
-				pAG3 += 100;
+				connection += 100;
 			}
 			return *(byte*)((byte*)@this + 1860UL) <= 8;
 		}
@@ -1014,12 +1014,12 @@ internal partial class Module
 		}
 		for (byte b7 = 0; b7 < b; b7++)
 		{
-			var pAG = (byte*)@this + b7 * 30;
-			if (*(pAG + 6) >= 40)
+			var entry = (byte*)@this + b7 * 30;
+			if (*(entry + 6) >= 40)
 			{
 				return false;
 			}
-			if (*(pAG + 7) > 6)
+			if (*(entry + 7) > 6)
 			{
 				return false;
 			}
