@@ -454,8 +454,7 @@ internal partial class Module
 	public static unsafe bool IsClassifierPriorityMapValid(CCClassifierPriorityMap_PIB* @this)
 	{
 		var ptr = (CCClassifierPriorityMap_PIB*)((byte*)@this + 4UL);
-		var num2 = (uint)(*(int*)ptr);
-		var flag = num2 == 226 || (num2 == 227 && *(ushort*)((byte*)ptr + 8UL) == 57736);
+		var flag = IsClassifierGlobalIp((CCClassifierObj_PIB*)ptr);
 		if (!IsClassifierValid((CCClassifierObj_PIB*)ptr))
 		{
 			return false;
@@ -567,7 +566,7 @@ internal partial class Module
 		case 16:
 			return IsSimplifiedCspecValid((CCSimplifiedCSPEC_PIB*)((byte*)@this + 76UL));
 		case 34:
-			return *(ushort*)((byte*)@this + 76UL) == 2;
+			return IsVlanCspecValid((CCVLANCSPEC_PIB*)((byte*)@this + 76UL));
 		}
 		return true;
 	}
@@ -612,7 +611,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsLowPowerModeConfigurationValid(CCParameterBlock.CLowPowerModeConfiguration* @this)
 	{
-		if ((byte)(*(byte*)@this & 15) != 0)
+		if (IsLowPowerModeEnabled(@this) != 0)
 		{
 			var b = *(byte*)((byte*)@this + 1UL);
 			if (b < 1 || b > 100)
@@ -769,8 +768,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsParameterBlockValid(CCParameterBlock* @this)
 	{
-		var ptr = (CCParameterBlock*)((byte*)@this + 2572UL);
-		if (IsLocalDeviceConfigSectValid((CCParameterBlock.CCLocalDeviceConfigSect*)((byte*)@this + 12UL)) && IsStaticNetworkConfigSectValid((CCParameterBlock.CCStaticNetworkConfigSect*)((byte*)@this + 268UL)) && IsQoSParamSectValid((CCParameterBlock.CCQoSParamSect*)((byte*)@this + 524UL)) && (uint)(*(int*)ptr) <= 17 && ((nint)ptr & 3) == 0 && IsFeatureConfigurationSectValid((CCParameterBlock.CCFeatureConfigurationSect*)((byte*)@this + 7692UL)) && IsV3_1ConfigurationSectValid((CCParameterBlock.CCV3_1ConfigurationSect*)((byte*)@this + 7864UL)) && IsV3_3ConfigurationSectValid((CCParameterBlock.CCV3_3ConfigurationSect*)((byte*)@this + 7992UL)) && IsV3_3_2ConfigurationSectValid((CCParameterBlock.CCV3_3_2ConfigurationSect*)((byte*)@this + 8072UL)) && IsV3_3_4ConfigurationSectValid((CCParameterBlock.CCV3_3_4ConfigurationSect*)((byte*)@this + 8136UL)) && IsV3_4ConfigurationSectValid((CCParameterBlock.CCV3_4ConfigurationSect*)((byte*)@this + 8200UL)) && IsV4_1ConfigurationSectValid((CCParameterBlock.CCV4_1ConfigurationSect*)((byte*)@this + 10248UL)))
+		if (IsLocalDeviceConfigSectValid((CCParameterBlock.CCLocalDeviceConfigSect*)((byte*)@this + 12UL)) && IsStaticNetworkConfigSectValid((CCParameterBlock.CCStaticNetworkConfigSect*)((byte*)@this + 268UL)) && IsQoSParamSectValid((CCParameterBlock.CCQoSParamSect*)((byte*)@this + 524UL)) && IsTonemaskNotchingParamSectValid((CCParameterBlock.CCTonemaskNotchingParamSect*)((byte*)@this + 2572UL)) && IsFeatureConfigurationSectValid((CCParameterBlock.CCFeatureConfigurationSect*)((byte*)@this + 7692UL)) && IsV3_1ConfigurationSectValid((CCParameterBlock.CCV3_1ConfigurationSect*)((byte*)@this + 7864UL)) && IsV3_3ConfigurationSectValid((CCParameterBlock.CCV3_3ConfigurationSect*)((byte*)@this + 7992UL)) && IsV3_3_2ConfigurationSectValid((CCParameterBlock.CCV3_3_2ConfigurationSect*)((byte*)@this + 8072UL)) && IsV3_3_4ConfigurationSectValid((CCParameterBlock.CCV3_3_4ConfigurationSect*)((byte*)@this + 8136UL)) && IsV3_4ConfigurationSectValid((CCParameterBlock.CCV3_4ConfigurationSect*)((byte*)@this + 8200UL)) && IsV4_1ConfigurationSectValid((CCParameterBlock.CCV4_1ConfigurationSect*)((byte*)@this + 10248UL)))
 		{
 			return true;
 		}
@@ -815,8 +813,7 @@ internal partial class Module
 		{
 			return true;
 		}
-		var b = *(byte*)((byte*)@this + 1UL);
-		if (b == 0 || b == byte.MaxValue || (byte)(*(byte*)((byte*)@this + 2UL) & 1) == 1)
+		if (!IsPeerNodeValid((CCParameterBlock.CCPeerNodeX*)((byte*)@this + 1UL)))
 		{
 			return false;
 		}
@@ -824,8 +821,7 @@ internal partial class Module
 		var ptr = (byte*)@this + 10UL;
 		for (var i = 0; i < num; i++)
 		{
-			var node = *ptr;
-			if (node == 0 || node == byte.MaxValue || (byte)(*(ptr + 1) & 1) == 1)
+			if (!IsPeerNodeValid((CCParameterBlock.CCPeerNodeX*)ptr))
 			{
 				return false;
 			}
@@ -877,7 +873,7 @@ internal partial class Module
 				}
 				connection += 100;
 			}
-			return *(byte*)((byte*)@this + 1860UL) <= 8;
+			return IsAggregationSettingsValid(GetAggregationSettingsPointer(@this));
 		}
 		return false;
 	}
