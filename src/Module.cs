@@ -1994,7 +1994,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsToneMapResponseSingleCarrierMaskOverridden(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* @this)
 	{
-		return (*(ushort*)@this & 0x400) == 1024;
+		return (*(ushort*)@this & 1024) == 1024;
 	}
 
 	public static unsafe void SetToneMapResponseSingleCarrierMask(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* @this, [MarshalAsAttribute(UnmanagedType.U1)] bool abOverideDefault)
@@ -2016,7 +2016,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsGoodCarrierCountingOverridden(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* @this)
 	{
-		return (*(ushort*)@this & 0x800) == 2048;
+		return (*(ushort*)@this & 2048) == 2048;
 	}
 
 	public static unsafe void SetGoodCarrierCountingOverride(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* @this, [MarshalAsAttribute(UnmanagedType.U1)] bool abOverideDefault)
@@ -2038,7 +2038,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsAccessControl40MHzEnabled(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* @this)
 	{
-		return (*(ushort*)@this & 0x1000) == 4096;
+		return (*(ushort*)@this & 4096) == 4096;
 	}
 
 	public static unsafe void SetAccessControl40MHzEnable(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* @this, [MarshalAsAttribute(UnmanagedType.U1)] bool abEnable)
@@ -2097,7 +2097,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsAccessControl40MHzOverridable(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* @this)
 	{
-		return (*(ushort*)@this & 0x200) == 512;
+		return (*(ushort*)@this & 512) == 512;
 	}
 
 	public static unsafe void SetAccessControl40MHzEnableOverridable(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* @this, [MarshalAsAttribute(UnmanagedType.U1)] bool abEnable)
@@ -2119,7 +2119,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsArqThroughputOptimizationEnabled(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* @this)
 	{
-		return (*(ushort*)@this & 0x2000) == 8192;
+		return (*(ushort*)@this & 8192) == 8192;
 	}
 
 	public static unsafe void SetArqThroughputOptimizationEnable(CCParameterBlock.CCV3_3_2ConfigurationSect.CCPerformanceParameters* @this, [MarshalAsAttribute(UnmanagedType.U1)] bool abEnable)
