@@ -19,12 +19,12 @@ internal partial class Module
 			return result;
 		}
 		var ptr = (byte*)(*(nint*)@this);
-		var num = *(ushort*)(ptr + 4UL);
-		if (num < 12 || num > sizeof(CCParameterBlock) || (num & 3) != 0)
+		var length = *(ushort*)(ptr + 4UL);
+		if (length < 12 || length > sizeof(CCParameterBlock) || (length & 3) != 0)
 		{
 			return 7;
 		}
-		if (!IsChecksumValid((uint*)ptr, (uint)(num / 4), 0u))
+		if (!IsChecksumValid((uint*)ptr, (uint)(length / 4), 0u))
 		{
 			return 6;
 		}
