@@ -319,7 +319,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsEncryptionKeyNotEqual(CCEncryptionKey* @this, CCEncryptionKey* rCEK)
 	{
-		return memcmp(@this, rCEK, 16u) != 0;
+		return !IsEncryptionKeyEqual(@this, rCEK);
 	}
 
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -1305,7 +1305,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsMacAddressNotEqual(CCMACAddress* @this, CCMACAddress* rCMA)
 	{
-		return memcmp(@this, rCMA, 6u) != 0;
+		return !IsMacAddressEqual(@this, rCMA);
 	}
 
 	public static unsafe byte* GetKeyPointer(CCEncryptionKey* @this)
@@ -1332,7 +1332,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsNetworkIdNotEqual(CCNetworkID* @this, CCNetworkID* rCNI)
 	{
-		return memcmp(@this, rCNI, 7u) != 0;
+		return !IsNetworkIdEqual(@this, rCNI);
 	}
 
 	public static unsafe void InitializeSimplifiedCspec(CCSimplifiedCSPEC_PIB* @this)
@@ -1353,7 +1353,7 @@ internal partial class Module
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
 	public static unsafe bool IsPibVersionNotEqual(CCParameterBlock.CCPIBVersion* @this, CCParameterBlock.CCPIBVersion* rCPV)
 	{
-		return *(byte*)@this != *(byte*)rCPV || *(byte*)((byte*)@this + 1UL) != *(byte*)((byte*)rCPV + 1UL);
+		return !IsPibVersionEqual(@this, rCPV);
 	}
 
 	[return: MarshalAsAttribute(UnmanagedType.U1)]
